@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Xunit;
+
+namespace NgonNgu.Tests
+{
+    public class NgonNguTests
+    {
+        /// <summary>
+        /// Việc 1: mọi chuỗi public static của các class public đều có giá trị.
+        /// </summary>
+        [Fact]
+        public void moiChuoiDeuCoGiaTri()
+        {
+            var cacTruong = typeof(ThoiKhoaBieu).Assembly.GetExportedTypes()
+                .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
+                .Where(f => f.FieldType == typeof(string))
+                .ToList();
+            Assert.Contains(cacTruong, f => f.DeclaringType == typeof(Main) && f.Name == "moduleKeToan");
+            Assert.Equal("Kế toán", NgonNgu.Main.moduleKeToan);
+            Assert.All(cacTruong, f => Assert.NotNull(f.GetValue(null)));
+        }
+
+        /// <summary>
+        /// Việc 2: thông báo màn hình đăng ký thời khóa biểu.
+        /// </summary>
+        [Fact]
+        public void thongBaoThoiKhoaBieu()
+        {
+            Assert.Equal("Môn MH00003 không có thời gian đăng ký để ghi nhận", ThoiKhoaBieu.kiemTraThoiGian("MH00003"));
+            Assert.Equal("Bạn vừa chọn các môn\n\t- Toán\n\t- Văn\nXác nhận để tiếp tục hoặc Hủy để chọn lại",
+                ThoiKhoaBieu.thongTinMonVuaChon(new List<string> { "MH1", "MH2" }, new List<string> { "Toán", "Văn" }));
+            Assert.Equal("Bạn chưa chọn môn nào", ThoiKhoaBieu.thongTinMonVuaChon(new List<string>(), new List<string>()));
+        }
+
+        /// <summary>
+        /// Việc 3: sinh mã tiếp theo của một dãy.
+        /// </summary>
+        [Fact]
+        public void taoMaTuDong_maTiepTheo()
+        {
+            Assert.Equal("MH00001", ThoiKhoaBieu.taoMaTuDong("", CTDT.MaMonHoc));
+            Assert.Equal("GV00042", ThoiKhoaBieu.taoMaTuDong("GV00041", CTDT.MaNhanVien));
+        }
+
+        [Fact]
+        public void taoMa_giuDoRongVaChuoiRong()
+        {
+            Assert.Equal("SV0010", ThoiKhoaBieu.taoMa("SV0009", 4));
+            Assert.Equal("", ThoiKhoaBieu.taoMa("", 4));
+        }
+    }
+}
