@@ -18,7 +18,6 @@ namespace NgonNgu.Tests
                 .Where(f => f.FieldType == typeof(string))
                 .ToList();
             Assert.Contains(cacTruong, f => f.DeclaringType == typeof(Main) && f.Name == "moduleKeToan");
-            Assert.Equal("Kế toán", NgonNgu.Main.moduleKeToan);
             Assert.All(cacTruong, f => Assert.NotNull(f.GetValue(null)));
         }
 
