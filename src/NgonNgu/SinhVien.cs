@@ -129,7 +129,7 @@ namespace NgonNgu
         public static String ngheNghiepMe = " Nghề nghiệp mẹ";
         public static String nguoiLienHe = "Người liên hệ";
         public static String dienThoaiGD = " Điện thoại GĐ";
-        public static String diaChiGiaDinh = " ĐT gia đình";
+        public static String diaChiGiaDinh = " Địa chỉ gia đình";
         
 		public static String ngayNhapHoc = "Ngày nhập học";
 		public static String hocKy = " Học kỳ";
@@ -222,7 +222,7 @@ namespace NgonNgu
         public static String tinhDiem = "Tính điểm";
         public static String inDSTrT = "DANH SÁCH TRÚNG TUYỂN";
         public static String prefix_TrT = "Danh Mục Trúng tuyển_";
-        public static String nhapDSTrT = "Nhập danh sách đối tượng ưu tiên từ file excel.";
+        public static String nhapDSTrT = "Nhập danh sách trúng tuyển từ file excel.";
         public static String luaChon = "Lựa chọn";
         public static String hienThi = "Hiển thị dữ liệu";
         public static String groupPanelText_KeoTha = "Kéo thả để tạo thành nhóm";

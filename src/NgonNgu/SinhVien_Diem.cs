@@ -16,7 +16,7 @@ namespace NgonNgu
 		public static String lMonHoc = "Môn học";
 		public static String lLopHoc = "Lớp học";
 		public static String gBangDiem= "Bảng điểm";
-		public static String maSinhVien= "Tên sinh viên";
+		public static String maSinhVien= "Mã sinh viên";
 		public static String diemGiuaKy = "Điểm giữa kỳ";
 		public static String diemCuoiKy1 = "Điểm cuối kỳ lần 1";
 		public static String diemCuoiKy2 = "Điểm cuối kỳ lần 2";

@@ -22,6 +22,18 @@ namespace NgonNgu.Tests
         }
 
         /// <summary>
+        /// Nhãn phải đúng với trường của nó, không chép nhầm từ trường bên cạnh.
+        /// </summary>
+        [Fact]
+        public void nhanDungVoiTruong()
+        {
+            Assert.Equal(SinhVien.maSinhVien, SinhVien_Diem.maSinhVien);
+            Assert.Equal(" Địa chỉ gia đình", SinhVien.diaChiGiaDinh);
+            Assert.Equal("Nhập danh sách trúng tuyển từ file excel.", SinhVien.nhapDSTrT);
+            Assert.Equal("Hệ Số Lương", KeToan.heSoLuong);
+        }
+
+        /// <summary>
         /// Việc 2: thông báo màn hình đăng ký thời khóa biểu.
         /// </summary>
         [Fact]

@@ -646,7 +646,7 @@ namespace NgonNgu
         /// <summary>
         /// Hệ số lương
         /// </summary>
-        public static string heSoLuong = "Bậc Lương";
+        public static string heSoLuong = "Hệ Số Lương";
         /// <summary>
         /// lương cơ bản
         /// </summary>
