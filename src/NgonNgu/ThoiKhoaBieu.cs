@@ -94,9 +94,7 @@ namespace NgonNgu
         /// <returns>trả về chuỗi thông báo</returns>
         public static string kiemTraThoiGian(string mon)
         {
-            string b = "";
-            b = "Môn " + mon + " không có thời gian đăng ký để ghi nhận";
-            return b;
+            return "Môn " + mon + " không có thời gian đăng ký để ghi nhận";
         }
 
         /// <summary>
@@ -152,7 +150,6 @@ namespace NgonNgu
         /// <returns>trả về mã số mới</returns>
         public static string taoMaTuDong(string _maSo, string _dauNgu)
         {
-            string _maCuoi = "";
             if (_maSo == "")
                 _maSo = _dauNgu + "00000";
             int _ngan = _maSo.Length - _dauNgu.Length;
@@ -162,8 +159,7 @@ namespace NgonNgu
             _maSauConvert = _maSauSo.ToString();
             while (_maSauConvert.Length < _ngan)
                 _maSauConvert = "0" + _maSauConvert;
-            _maCuoi = _dauNgu + _maSauConvert;
-            return _maCuoi;
+            return _dauNgu + _maSauConvert;
         }        
     }
 }
