@@ -8,7 +8,7 @@ namespace NgonNgu.Tests
     public class NgonNguTests
     {
         /// <summary>
-        /// Việc 1: mọi chuỗi public static của các class public đều có giá trị.
+        /// Mọi chuỗi public static của các class public đều có giá trị.
         /// </summary>
         [Fact]
         public void moiChuoiDeuCoGiaTri()
@@ -34,7 +34,7 @@ namespace NgonNgu.Tests
         }
 
         /// <summary>
-        /// Việc 2: thông báo màn hình đăng ký thời khóa biểu.
+        /// Thông báo màn hình đăng ký thời khóa biểu.
         /// </summary>
         [Fact]
         public void thongBaoThoiKhoaBieu()
@@ -46,7 +46,7 @@ namespace NgonNgu.Tests
         }
 
         /// <summary>
-        /// Việc 3: sinh mã tiếp theo của một dãy.
+        /// Sinh mã tiếp theo của một dãy.
         /// </summary>
         [Fact]
         public void taoMaTuDong_maTiepTheo()
